@@ -1,0 +1,47 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+
+namespace ComputerInformationApp
+{
+    public partial class Computer_information : Form
+    {
+        /// <summary>
+        /// One Configurations instance serves every lookup in the Load handler; it is created along
+        /// with the form.
+        /// </summary>
+        Configurations get = new Configurations();
+       
+        public Computer_information()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Runs once when the form first loads, so the labels show values read at startup and are
+        /// not refreshed later.
+        /// </summary>
+        private void Computer_information_Load(object sender, EventArgs e)
+        {
+            lbl_graphicCard.Text = get.GetGraphicCard();
+            lbl_computerName.Text = Environment.MachineName;
+            lbl_userName.Text = Environment.UserName;
+            lbl_ipAddress.Text = get.GetIpAddress();
+            lbl_Windows_Version.Text = get.GetWindowsVersion();
+        }
+
+        /// <summary>
+        /// pictureBox1 exists only in the Downloads designer; this form wires only pictureBox2 to a
+        /// handler.
+        /// </summary>
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void pictureBox2_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
