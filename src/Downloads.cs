@@ -22,6 +22,7 @@ namespace ComputerInformationApp
         {
             Form f = new DownloadWinRar();
             f.ShowDialog();
+            f.Dispose();
         } 
         private void pic_visualStudio_Click(object sender, EventArgs e)
         {
