@@ -26,8 +26,8 @@ namespace ComputerInformationApp
             this.lbl_graphicCard = new System.Windows.Forms.Label();
             this.lbl_info_userName = new System.Windows.Forms.Label();
             this.lbl_userName = new System.Windows.Forms.Label();
-            this.pictureBox2 = new System.Windows.Forms.PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            this.pic_close = new System.Windows.Forms.PictureBox();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_close)).BeginInit();
             this.SuspendLayout();
             // 
             // lbl_info_windowsVersion
@@ -146,19 +146,19 @@ namespace ComputerInformationApp
             this.lbl_userName.TabIndex = 21;
             this.lbl_userName.Text = "Name Of User";
             // 
-            // pictureBox2
+            // pic_close
             // 
-            this.pictureBox2.BackgroundImage = global::ComputerInformationApp.Properties.Resources.shutdown2;
-            this.pictureBox2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.pictureBox2.InitialImage = null;
-            this.pictureBox2.Location = new System.Drawing.Point(347, 8);
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new System.Drawing.Size(34, 32);
-            this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox2.TabIndex = 25;
-            this.pictureBox2.TabStop = false;
-            this.pictureBox2.Tag = "";
-            this.pictureBox2.Click += new System.EventHandler(this.pictureBox2_Click);
+            this.pic_close.BackgroundImage = global::ComputerInformationApp.Properties.Resources.shutdown2;
+            this.pic_close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pic_close.InitialImage = null;
+            this.pic_close.Location = new System.Drawing.Point(347, 8);
+            this.pic_close.Name = "pic_close";
+            this.pic_close.Size = new System.Drawing.Size(34, 32);
+            this.pic_close.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pic_close.TabIndex = 25;
+            this.pic_close.TabStop = false;
+            this.pic_close.Tag = "";
+            this.pic_close.Click += new System.EventHandler(this.pic_close_Click);
             // 
             // Computer_information
             // 
@@ -168,7 +168,7 @@ namespace ComputerInformationApp
             this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(390, 248);
-            this.Controls.Add(this.pictureBox2);
+            this.Controls.Add(this.pic_close);
             this.Controls.Add(this.lbl_info_userName);
             this.Controls.Add(this.lbl_userName);
             this.Controls.Add(this.lbl_info_windowsVersion);
@@ -185,7 +185,7 @@ namespace ComputerInformationApp
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Computer_information";
             this.Load += new System.EventHandler(this.Computer_information_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_close)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -200,6 +200,6 @@ namespace ComputerInformationApp
         private System.Windows.Forms.Label lbl_graphicCard;
         private System.Windows.Forms.Label lbl_info_userName;
         private System.Windows.Forms.Label lbl_userName;
-        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.PictureBox pic_close;
     }
 }

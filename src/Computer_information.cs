@@ -31,15 +31,15 @@ namespace ComputerInformationApp
         }
 
         /// <summary>
-        /// pictureBox1 exists only in the Downloads designer; this form wires only pictureBox2 to a
-        /// handler.
+        /// No control on this form is named pictureBox1, so nothing wires this handler; the close box
+        /// is pic_close.
         /// </summary>
         private void pictureBox1_Click(object sender, EventArgs e)
         {
             Close();
         }
 
-        private void pictureBox2_Click(object sender, EventArgs e)
+        private void pic_close_Click(object sender, EventArgs e)
         {
             Close();
         }

@@ -15,26 +15,26 @@ namespace ComputerInformationApp
 
         private void InitializeComponent()
         {
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pic_close = new System.Windows.Forms.PictureBox();
             this.pic_winrar = new System.Windows.Forms.PictureBox();
             this.btn_32bit = new System.Windows.Forms.Button();
             this.btn_64bit = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_close)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_winrar)).BeginInit();
             this.SuspendLayout();
             // 
-            // pictureBox1
+            // pic_close
             // 
-            this.pictureBox1.BackgroundImage = global::ComputerInformationApp.Properties.Resources.shutdown2;
-            this.pictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.pictureBox1.InitialImage = null;
-            this.pictureBox1.Location = new System.Drawing.Point(254, 12);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(34, 32);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox1.TabIndex = 2;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pic_close.BackgroundImage = global::ComputerInformationApp.Properties.Resources.shutdown2;
+            this.pic_close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pic_close.InitialImage = null;
+            this.pic_close.Location = new System.Drawing.Point(254, 12);
+            this.pic_close.Name = "pic_close";
+            this.pic_close.Size = new System.Drawing.Size(34, 32);
+            this.pic_close.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pic_close.TabIndex = 2;
+            this.pic_close.TabStop = false;
+            this.pic_close.Click += new System.EventHandler(this.pic_close_Click);
             // 
             // pic_winrar
             // 
@@ -75,17 +75,17 @@ namespace ComputerInformationApp
             this.Controls.Add(this.btn_64bit);
             this.Controls.Add(this.btn_32bit);
             this.Controls.Add(this.pic_winrar);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pic_close);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "DownloadWinRar";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "DownloadWinRar";
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_close)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_winrar)).EndInit();
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pic_close;
         private System.Windows.Forms.PictureBox pic_winrar;
         private System.Windows.Forms.Button btn_32bit;
         private System.Windows.Forms.Button btn_64bit;

@@ -16,7 +16,7 @@ namespace ComputerInformationApp
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Downloads));
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pic_close = new System.Windows.Forms.PictureBox();
             this.pic_winrar = new System.Windows.Forms.PictureBox();
             this.pic_daemonTools = new System.Windows.Forms.PictureBox();
             this.pic_cCleaner = new System.Windows.Forms.PictureBox();
@@ -26,7 +26,7 @@ namespace ComputerInformationApp
             this.pictureBox8 = new System.Windows.Forms.PictureBox();
             this.pictureBox9 = new System.Windows.Forms.PictureBox();
             this.pictureBox10 = new System.Windows.Forms.PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_close)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_winrar)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_daemonTools)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_cCleaner)).BeginInit();
@@ -38,19 +38,19 @@ namespace ComputerInformationApp
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox10)).BeginInit();
             this.SuspendLayout();
             // 
-            // pictureBox1
+            // pic_close
             // 
-            this.pictureBox1.BackgroundImage = global::ComputerInformationApp.Properties.Resources.shutdown2;
-            this.pictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.pictureBox1.InitialImage = null;
-            this.pictureBox1.Location = new System.Drawing.Point(453, 12);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(34, 32);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox1.TabIndex = 16;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.Tag = "";
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pic_close.BackgroundImage = global::ComputerInformationApp.Properties.Resources.shutdown2;
+            this.pic_close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pic_close.InitialImage = null;
+            this.pic_close.Location = new System.Drawing.Point(453, 12);
+            this.pic_close.Name = "pic_close";
+            this.pic_close.Size = new System.Drawing.Size(34, 32);
+            this.pic_close.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pic_close.TabIndex = 16;
+            this.pic_close.TabStop = false;
+            this.pic_close.Tag = "";
+            this.pic_close.Click += new System.EventHandler(this.pic_close_Click);
             // 
             // pic_winrar
             // 
@@ -159,13 +159,13 @@ namespace ComputerInformationApp
             this.Controls.Add(this.pic_cCleaner);
             this.Controls.Add(this.pic_daemonTools);
             this.Controls.Add(this.pic_winrar);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pic_close);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "Downloads";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Downloads";
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_close)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_winrar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_daemonTools)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_cCleaner)).EndInit();
@@ -178,7 +178,7 @@ namespace ComputerInformationApp
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pic_close;
         private System.Windows.Forms.PictureBox pic_winrar;
         private System.Windows.Forms.PictureBox pic_daemonTools;
         private System.Windows.Forms.PictureBox pic_cCleaner;

@@ -10,7 +10,7 @@ namespace ComputerInformationApp
             InitializeComponent();
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void pic_close_Click(object sender, EventArgs e)
         {
             Close();
         }

@@ -37,7 +37,7 @@ namespace ComputerInformationApp.Tests
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
                     {
                         closed.Add(form.Name);
-                        Click(form, form is Computer_information ? "pictureBox2" : "pictureBox1");
+                        Click(form, "pic_close");
                     }
                 };
                 timer.Start();
@@ -90,7 +90,7 @@ namespace ComputerInformationApp.Tests
                     var dialog = Application.OpenForms.OfType<DownloadWinRar>().Single();
                     modal = dialog.Modal;
                     choices = new[] { dialog.Controls["btn_32bit"].Text, dialog.Controls["btn_64bit"].Text };
-                    Click(dialog, "pictureBox1");
+                    Click(dialog, "pic_close");
                 };
                 timer.Start();
                 Click(downloads, "pic_winrar");
