@@ -20,7 +20,7 @@ namespace ComputerInformationApp
             this.pic_winrar = new System.Windows.Forms.PictureBox();
             this.pic_daemonTools = new System.Windows.Forms.PictureBox();
             this.pic_cCleaner = new System.Windows.Forms.PictureBox();
-            this.pictureBox5 = new System.Windows.Forms.PictureBox();
+            this.pic_uTorrent = new System.Windows.Forms.PictureBox();
             this.pic_visualStudio = new System.Windows.Forms.PictureBox();
             this.pic_vlc = new System.Windows.Forms.PictureBox();
             this.pictureBox8 = new System.Windows.Forms.PictureBox();
@@ -30,7 +30,7 @@ namespace ComputerInformationApp
             ((System.ComponentModel.ISupportInitialize)(this.pic_winrar)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_daemonTools)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_cCleaner)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_uTorrent)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_visualStudio)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_vlc)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox8)).BeginInit();
@@ -85,17 +85,17 @@ namespace ComputerInformationApp
             this.pic_cCleaner.TabStop = false;
             this.pic_cCleaner.Click += new System.EventHandler(this.pic_cCleaner_Click);
             // 
-            // pictureBox5
+            // pic_uTorrent
             // 
-            this.pictureBox5.BackgroundImage = global::ComputerInformationApp.Properties.Resources.uTorrent_alt;
-            this.pictureBox5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.pictureBox5.Location = new System.Drawing.Point(334, 129);
-            this.pictureBox5.Name = "pictureBox5";
-            this.pictureBox5.Size = new System.Drawing.Size(102, 85);
-            this.pictureBox5.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox5.TabIndex = 22;
-            this.pictureBox5.TabStop = false;
-            this.pictureBox5.Click += new System.EventHandler(this.pictureBox5_Click);
+            this.pic_uTorrent.BackgroundImage = global::ComputerInformationApp.Properties.Resources.uTorrent_alt;
+            this.pic_uTorrent.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pic_uTorrent.Location = new System.Drawing.Point(334, 129);
+            this.pic_uTorrent.Name = "pic_uTorrent";
+            this.pic_uTorrent.Size = new System.Drawing.Size(102, 85);
+            this.pic_uTorrent.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pic_uTorrent.TabIndex = 22;
+            this.pic_uTorrent.TabStop = false;
+            this.pic_uTorrent.Click += new System.EventHandler(this.pic_uTorrent_Click);
             // 
             // pic_visualStudio
             // 
@@ -153,7 +153,7 @@ namespace ComputerInformationApp
             this.Controls.Add(this.pictureBox8);
             this.Controls.Add(this.pictureBox9);
             this.Controls.Add(this.pictureBox10);
-            this.Controls.Add(this.pictureBox5);
+            this.Controls.Add(this.pic_uTorrent);
             this.Controls.Add(this.pic_visualStudio);
             this.Controls.Add(this.pic_vlc);
             this.Controls.Add(this.pic_cCleaner);
@@ -169,7 +169,7 @@ namespace ComputerInformationApp
             ((System.ComponentModel.ISupportInitialize)(this.pic_winrar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_daemonTools)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_cCleaner)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_uTorrent)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_visualStudio)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_vlc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox8)).EndInit();
@@ -182,7 +182,7 @@ namespace ComputerInformationApp
         private System.Windows.Forms.PictureBox pic_winrar;
         private System.Windows.Forms.PictureBox pic_daemonTools;
         private System.Windows.Forms.PictureBox pic_cCleaner;
-        private System.Windows.Forms.PictureBox pictureBox5;
+        private System.Windows.Forms.PictureBox pic_uTorrent;
         private System.Windows.Forms.PictureBox pic_visualStudio;
         private System.Windows.Forms.PictureBox pic_vlc;
         private System.Windows.Forms.PictureBox pictureBox8;

@@ -49,9 +49,9 @@ namespace ComputerInformationApp
         }
 
         /// <summary>
-        /// pictureBox5 is the uTorrent tile; pictureBox8, 9 and 10 have no click handler.
+        /// pictureBox8, 9 and 10 have no click handler.
         /// </summary>
-        private void pictureBox5_Click(object sender, EventArgs e)
+        private void pic_uTorrent_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("http://download.ap.bittorrent.com/track/stable/endpoint/utorrent/os/windows");
         }
