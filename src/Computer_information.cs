@@ -10,7 +10,7 @@ namespace ComputerInformationApp
         /// One Configurations instance serves every lookup in the Load handler; it is created along
         /// with the form.
         /// </summary>
-        Configurations get = new Configurations();
+        Configurations configurations = new Configurations();
        
         public Computer_information()
         {
@@ -23,11 +23,11 @@ namespace ComputerInformationApp
         /// </summary>
         private void Computer_information_Load(object sender, EventArgs e)
         {
-            lbl_graphicCard.Text = get.GetGraphicCard();
+            lbl_graphicCard.Text = configurations.GetGraphicCard();
             lbl_computerName.Text = Environment.MachineName;
             lbl_userName.Text = Environment.UserName;
-            lbl_ipAddress.Text = get.GetIpAddress();
-            lbl_Windows_Version.Text = get.GetWindowsVersion();
+            lbl_ipAddress.Text = configurations.GetIpAddress();
+            lbl_Windows_Version.Text = configurations.GetWindowsVersion();
         }
 
         /// <summary>
